@@ -1,6 +1,113 @@
 namespace AxDSOFramer {
 
     /// <summary>
+    /// Windows Forms host of the DSOFramer ActiveX control: raises the control's events as .NET events.
+    /// </summary>
+    [System.Windows.Forms.AxHost.ClsidAttribute("{00460182-9e5e-11d5-b7c8-b8269041dd57}")]
+    public class AxFramerControl : System.Windows.Forms.AxHost {
+
+        /// <summary>
+        /// The sink that receives the control's events; made by CreateSink.
+        /// </summary>
+        private AxFramerControlEventMulticaster eventMulticaster;
+
+        /// <summary>
+        /// The connection of the sink to the control's event interface; broken by DetachSink.
+        /// </summary>
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+
+        /// <summary>
+        /// Hosts the control of the class's CLSID.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public AxFramerControl() : base("00460182-9e5e-11d5-b7c8-b8269041dd57") {
+        }
+
+        public event _DFramerCtlEvents_OnFileCommandEventHandler OnFileCommand;
+
+        public event _DFramerCtlEvents_OnDocumentOpenedEventHandler OnDocumentOpened;
+
+        public event System.EventHandler OnDocumentClosed;
+
+        public event _DFramerCtlEvents_OnActivationChangeEventHandler OnActivationChange;
+
+        public event _DFramerCtlEvents_BeforeDocumentClosedEventHandler BeforeDocumentClosed;
+
+        public event _DFramerCtlEvents_BeforeDocumentSavedEventHandler BeforeDocumentSaved;
+
+        public event System.EventHandler OnPrintPreviewExit;
+
+        public event _DFramerCtlEvents_OnSaveCompletedEventHandler OnSaveCompleted;
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected override void CreateSink() {
+            this.eventMulticaster = new AxFramerControlEventMulticaster(this);
+            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(DSOFramer._DFramerCtlEvents));
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected override void DetachSink() {
+            this.cookie.Disconnect();
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void RaiseOnOnFileCommand(object sender, _DFramerCtlEvents_OnFileCommandEvent e) {
+            if ((this.OnFileCommand != null)) {
+                this.OnFileCommand(sender, e);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void RaiseOnOnDocumentOpened(object sender, _DFramerCtlEvents_OnDocumentOpenedEvent e) {
+            if ((this.OnDocumentOpened != null)) {
+                this.OnDocumentOpened(sender, e);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void RaiseOnOnDocumentClosed(object sender, System.EventArgs e) {
+            if ((this.OnDocumentClosed != null)) {
+                this.OnDocumentClosed(sender, e);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void RaiseOnOnActivationChange(object sender, _DFramerCtlEvents_OnActivationChangeEvent e) {
+            if ((this.OnActivationChange != null)) {
+                this.OnActivationChange(sender, e);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void RaiseOnBeforeDocumentClosed(object sender, _DFramerCtlEvents_BeforeDocumentClosedEvent e) {
+            if ((this.BeforeDocumentClosed != null)) {
+                this.BeforeDocumentClosed(sender, e);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void RaiseOnBeforeDocumentSaved(object sender, _DFramerCtlEvents_BeforeDocumentSavedEvent e) {
+            if ((this.BeforeDocumentSaved != null)) {
+                this.BeforeDocumentSaved(sender, e);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void RaiseOnOnPrintPreviewExit(object sender, System.EventArgs e) {
+            if ((this.OnPrintPreviewExit != null)) {
+                this.OnPrintPreviewExit(sender, e);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal void RaiseOnOnSaveCompleted(object sender, _DFramerCtlEvents_OnSaveCompletedEvent e) {
+            if ((this.OnSaveCompleted != null)) {
+                this.OnSaveCompleted(sender, e);
+            }
+        }
+    }
+
+    /// <summary>
     /// Wrapper class for the event args.
     /// </summary>
     public class _DFramerCtlEvents_OnFileCommandEvent {
