@@ -10,7 +10,9 @@ namespace AxDSOFramer.Example {
             control.OnDocumentOpened += (sender, e) => System.Console.WriteLine("opened: " + e.file);
             control.BeforeDocumentSaved += (sender, e) => {
                 System.Console.WriteLine("saving to: \"" + e.location + "\"");
-                e.cancel = e.location.Length == 0;
+                if (e.location.Length == 0) {
+                    e.cancel = true;
+                }
             };
             control.OnSaveCompleted += (sender, e) => System.Console.WriteLine("saved: " + e.docName + " at " + e.fullFileLocation);
             control.BeforeDocumentClosed += (sender, e) => System.Console.WriteLine("closing");
